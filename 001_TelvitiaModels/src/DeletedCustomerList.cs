@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+
+namespace Telvitia.Models
+{
+    /// <summary>
+    /// This adds nothing to ResourceList; it exists to give a concrete DataContract type for lists
+    /// of DeletedCustomer.
+    /// </summary>
+    [DataContract]
+    public class DeletedCustomerList : ResourceList<DeletedCustomer>
+    {
+    }
+}

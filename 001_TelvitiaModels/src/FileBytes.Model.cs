@@ -1,0 +1,18 @@
+using System;
+
+namespace Telvitia.Models
+{
+    using Telvitia.Models.Enumerations;
+
+    /// <summary>
+    /// No contract attributes, so DataContractSerializer ignores this type, and none of its fields
+    /// map to a column.
+    /// </summary>
+    public class FileBytes : Resource
+    {
+        public byte[] Bytes { get; set; }
+        public FileType Type { get; set; }
+        public bool Download { get; set; }
+        public string FileName { get; set; }
+    }
+}

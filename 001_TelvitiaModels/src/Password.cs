@@ -1,0 +1,13 @@
+namespace Telvitia.Models
+{
+    using System.Runtime.Serialization;
+
+    using Attributes;
+
+    [DataContract]
+    public class Password
+    {
+        [DataMember]
+        public string UserPassword { get; set; }
+    }
+}
