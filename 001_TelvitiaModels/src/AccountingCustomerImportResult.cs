@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Telvitia.Models.Attributes;
-using Telvitia.Models.Enums;
 
 namespace Telvitia.Models
 {

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Telvitia.Models.Enums;
 
 namespace Telvitia.Models
 {

@@ -6,7 +6,6 @@ namespace Telvitia.Models
     using System.Runtime.Serialization;
 
     using Telvitia.Models.Attributes;
-    using Telvitia.Models.Enumerations;
 
     /// <summary>
     /// Keyed on SerialNo, SystemNumber, TransmitterNumber, DeviceId and Sequence in that order; key

@@ -2,7 +2,6 @@ using System;
 
 namespace Telvitia.Models
 {
-    using Telvitia.Models.Enumerations;
 
     /// <summary>
     /// No contract attributes, so DataContractSerializer ignores this type, and none of its fields

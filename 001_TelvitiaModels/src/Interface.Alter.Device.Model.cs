@@ -1,6 +1,5 @@
 namespace Telvitia.Models
 {
-    using Telvitia.Models.Interfaces;
     using Telvitia.Models.Attributes;
     using System.Runtime.Serialization;
 

@@ -2,7 +2,6 @@ namespace Telvitia.Models
 {
     using System.Runtime.Serialization;
 
-    using Telvitia.Models.Interfaces;
 
     using Newtonsoft.Json;
 

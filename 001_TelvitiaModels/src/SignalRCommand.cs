@@ -357,8 +357,8 @@ namespace Telvitia.Models
 				$"{'^'}Cmd:{CommandId}{'^'}State:{State}{'^'}SubState:{SubState}{'^'}SessionId:{SessionId}" +
 				$"{'^'}CmdType:{CommandType}{'^'}Seq:{Sequence}{'^'}Orig:{Originator}{'^'}OrigAddr:{OriginatorAddress}" +
 				$"{'^'}Dest:{Destination}{'^'}DestAddr:{DestinationAddress}{'^'}ExpectingMessageAck:{ExpectingMessageAck}" +
-				$"{'^'}Guid:{CommandGuid}{'^'}RespongingToGuid:{RespondingToGuid}{'^'}ApiUrl:{ApiToken}" +
-				$"{'^'}ApiUri:{ApiUrl}{'^'}IsRegistered:{IsRegistered}{'^'}EntityType:{EntityType}{'^'}Version:{Version}"
+				$"{'^'}Guid:{CommandGuid}{'^'}RespongingToGuid:{RespondingToGuid}{'^'}ApiToken:{ApiToken}" +
+				$"{'^'}ApiUrl:{ApiUrl}{'^'}IsRegistered:{IsRegistered}{'^'}EntityType:{EntityType}{'^'}Version:{Version}"
 				);
 
 			// This relies on Parameters being non-null, which the byte constructor always ensures.
