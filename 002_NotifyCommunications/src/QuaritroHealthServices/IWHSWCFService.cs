@@ -73,4 +73,10 @@ namespace Notify.Communications.QuaritroHealthServices {
         [System.ServiceModel.OperationContractAttribute(Action="WHSWCFService/IWHSWCFService/retrieveEventLogEntriesDates", ReplyAction="WHSWCFService/IWHSWCFService/retrieveEventLogEntriesDatesResponse")]
         System.Diagnostics.EventLogEntry[] retrieveEventLogEntriesDates(string logName, string[] eventCodes, System.DateTime startTime, System.DateTime endTime);
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SiteCameraInfo", Namespace="http://schemas.datacontract.org/2004/07/WHSWCFService")]
+    public partial class SiteCameraInfo : object {
+    }
 }
