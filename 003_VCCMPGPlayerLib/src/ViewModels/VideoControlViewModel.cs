@@ -680,7 +680,7 @@ namespace VCCMPGPlayerLib.ViewModels
 
                 // One-shot: LoadVideo subscribes again for each new source.
                 MediaElementObject.MediaOpened -= MediaElementObject_MediaOpened;
-                IsPaused = IsPaused;
+                SetPause();
             }
         }
 

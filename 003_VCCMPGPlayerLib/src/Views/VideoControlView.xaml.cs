@@ -1,0 +1,52 @@
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Data;
+using VCCMPGPlayerLib.ViewModels;
+
+namespace VCCMPGPlayerLib.Views
+{
+    /// <summary>
+    /// The player's tile: its MediaElement or slideshow image, playback buttons, position, volume
+    /// and mute.
+    /// </summary>
+    public partial class VideoControlView : UserControl
+    {
+        public VideoControlView()
+        {
+            InitializeComponent();
+            DataContextChanged += (s, e) =>
+            {
+                if (e.NewValue is INotifyPropertyChanged model)
+                {
+                    model.PropertyChanged += Model_PropertyChanged;
+                }
+            };
+        }
+
+        private VideoControlViewModel Model => (VideoControlViewModel)DataContext;
+
+        /// <summary>
+        /// The length and time label change without notice of their own, so they are read again
+        /// whenever the position moves.
+        /// </summary>
+        private void Model_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "MediaPosition")
+            {
+                BindingOperations.GetBindingExpression(PositionSlider, Slider.MaximumProperty)?.UpdateTarget();
+                BindingOperations.GetBindingExpression(TimeLabel, TextBlock.TextProperty)?.UpdateTarget();
+            }
+        }
+
+        private void Play_Click(object sender, RoutedEventArgs e) => Model.PlayClick();
+
+        private void FastForward_Click(object sender, RoutedEventArgs e) => Model.FastForwardClick();
+
+        private void Reverse_Click(object sender, RoutedEventArgs e) => Model.ReverseClick();
+
+        private void SkipBack_Click(object sender, RoutedEventArgs e) => Model.SkipClick(-10);
+
+        private void SkipForward_Click(object sender, RoutedEventArgs e) => Model.SkipClick(10);
+    }
+}

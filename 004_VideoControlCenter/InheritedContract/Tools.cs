@@ -1,0 +1,13 @@
+using System;
+
+namespace VideoControlCenter.InheritedContract
+{
+    public static class Tools
+    {
+        /// <summary>
+        /// The same time without the part below a second.
+        /// </summary>
+        public static DateTime TrimMilliseconds(DateTime dateTime) =>
+            new DateTime(dateTime.Ticks - dateTime.Ticks % TimeSpan.TicksPerSecond, dateTime.Kind);
+    }
+}
