@@ -602,7 +602,7 @@ namespace VideoControlCenter.Models
                     }
 
                     // Go until we don't have any more updates
-                    if (binary?.AvFormat == AudioVideoFormat.LAST_BLOG_ENTRY)
+                    if (binary?.AvFormat == AudioVideoFormat.SoloProtectWavLast)
                     {
                         _logger.Debug("Task to query for blog changes received the last update.  Exiting task.");
                         break;
@@ -918,7 +918,7 @@ namespace VideoControlCenter.Models
                 {
                     RaiseBringToFrontRequest();
                     LoadAudioArgs? audioArgs = null;
-                    if (videoRequest.Message != null && videoRequest.Message.MessageType != VccMessageType.MediaLogRequest)
+                    if (videoRequest.Message != null && videoRequest.Message.MessageType != VccMessageType.DisplayBlogClip)
                     {
                         JsonProcessMessage(videoRequest);
                     }
@@ -945,7 +945,7 @@ namespace VideoControlCenter.Models
 
             switch (message.MessageType)
             {
-                case VccMessageType.AlarmTimeout:
+                case VccMessageType.AlarmNoLongerOnScreen:
                     JsonAlarmNoLongerOnScreen(videoRequest.Customer, videoRequest.Alarm);
                     break;
                 default:
@@ -1005,10 +1005,10 @@ namespace VideoControlCenter.Models
                     }
                 }
 
-                if (videoRequest.Binaries?.Count > 0 || videoRequest.Message?.MessageType == VccMessageType.MediaLogRequest)
+                if (videoRequest.Binaries?.Count > 0 || videoRequest.Message?.MessageType == VccMessageType.DisplayBlogClip)
                 {
                     if (videoRequest.Binaries.Count > 1 &&
-                        videoRequest.Binaries[0].AvFormat == AudioVideoFormat.Jpg_RAW_DATA)
+                        videoRequest.Binaries[0].AvFormat == AudioVideoFormat.Jpg)
                     {
                         JsonShowMultiframeJpg(videoRequest.Alarm, videoRequest.Customer, videoRequest.Binaries);
                     }
@@ -1028,7 +1028,7 @@ namespace VideoControlCenter.Models
             _logger.Trace("JsonGetInterfaceAudioArgs(VccVideoRequest)");
             var allCameras = JsonGetAllDevices(videoRequest.Containers, videoRequest.Devices);
             var microphones = from mic in allCameras
-                where mic.DeviceType == DeviceType.Audio && mic.MediaType.ToUpper() == "INTAUDIO"
+                where mic.DeviceType == DeviceType.Microphone && mic.MediaType.ToUpper() == "INTAUDIO"
                 select mic;
 
             LoadAudioArgs? audioArgs = null;
@@ -1166,7 +1166,7 @@ namespace VideoControlCenter.Models
                 foreach (var device in container.Devices)
                 {
                     var deviceType = device.DeviceType;
-                    if ((deviceType == DeviceType.Camera || deviceType == DeviceType.Audio) && !device.Disabled)
+                    if ((deviceType == DeviceType.Camera || deviceType == DeviceType.Microphone) && !device.Disabled)
                     {
                         // We're going through the JsonShowDevice function again until it is clear how we want the container tree handled in the vcc ui
                         JsonShowDevice(alarm, customer, device, null, audioArgs, _containerName);
@@ -1240,7 +1240,7 @@ namespace VideoControlCenter.Models
                 Customer = null,
                 TimeZoneOffset = customer.TimezoneOffset,
                 UseSubstream = UseSubstream,
-                AvFormat = AudioVideoFormat.Jpg_RAW_DATA,
+                AvFormat = AudioVideoFormat.Jpg,
                 AvType = binaries[0].BinaryType,
                 MediaLookupKey = Guid.NewGuid()
             };
@@ -1250,7 +1250,7 @@ namespace VideoControlCenter.Models
         private void JsonShowVideo(VccAlarm alarm, VccCustomer customer, VccDevice device, VccBinary binary, string videoLookupKey, TabControlModel tabControlModel, LoadAudioArgs audioArgs, string? containerName)
         {
             _logger.Trace("JsonShowVideo(VccAlarm, VccActivity, VccCustomer, VccDevice, VccBinary, string, TabControlModel, LoadAudioArgs, string)");
-            if (_useInterfaceAudio && device.DeviceType == DeviceType.Audio)
+            if (_useInterfaceAudio && device?.DeviceType == DeviceType.Microphone)
             {
                 // if we're using the interface audio viewer and this video is audio then
                 // we're doing the audio in the interface and don't need to do it here
@@ -1341,10 +1341,8 @@ namespace VideoControlCenter.Models
             }
 
             if ((alarm != null)
-                && (binary?.AvFormat==AudioVideoFormat.NPR_BLOG_JPEG
-                    || binary?.AvFormat==AudioVideoFormat.NPR_BLOG_XML_GPS_PLAIN
-                    || binary?.AvFormat==AudioVideoFormat.NPR_BLOG_XML_GPS_ENVELOPE
-                    || binary?.AvFormat==AudioVideoFormat.NPR_BLOG_XML_GPS_BASE64
+                && (binary?.AvFormat==AudioVideoFormat.SoloProtectWavFirst
+                    || binary?.AvFormat==AudioVideoFormat.SoloProtectWavMiddle
                 )
             )
             {
@@ -2143,7 +2141,7 @@ namespace VideoControlCenter.Models
                 if (container.Devices != null)
                 {
                     camList.AddRange(container.Devices.Where(x => x.DeviceType == DeviceType.Camera));
-                    micList.AddRange(container.Devices.Where(x => x.DeviceType == DeviceType.Audio));
+                    micList.AddRange(container.Devices.Where(x => x.DeviceType == DeviceType.Microphone));
                 }
 
                 if (container.Subcontainers != null)
@@ -2172,7 +2170,7 @@ namespace VideoControlCenter.Models
             if (videoRequest.Devices != null)
             {
                 containerCams.AddRange(videoRequest.Devices.Where(x => x.DeviceType == DeviceType.Camera));
-                containerMics.AddRange(videoRequest.Devices.Where(x => x.DeviceType == DeviceType.Audio));
+                containerMics.AddRange(videoRequest.Devices.Where(x => x.DeviceType == DeviceType.Microphone));
             }
             
             if ( containerCams.FirstOrDefault( ) == null )
@@ -2442,7 +2440,7 @@ namespace VideoControlCenter.Models
             if (videoRequest.Devices != null)
             {
                 containerCams.AddRange(videoRequest.Devices.Where(x => x.DeviceType == DeviceType.Camera));
-                containerMics.AddRange(videoRequest.Devices.Where(x => x.DeviceType == DeviceType.Audio));
+                containerMics.AddRange(videoRequest.Devices.Where(x => x.DeviceType == DeviceType.Microphone));
             }
 
             if ( containerCams.FirstOrDefault( ) == null )
@@ -3055,15 +3053,15 @@ namespace VideoControlCenter.Models
             _logger.Trace("GetBLogTypeFromAvType(string)");
             switch (avType)
             {
-                case "MARCHR5": return AudioVideoFormat.MARCH_RAW_DATA;
-                case "HWREM": return AudioVideoFormat.HW_REM_RAW_DATA;
-                case "VCSVJAX": return AudioVideoFormat.JAX_SAFE_RAW_DATA;
-                case "VCSVJAXA": return AudioVideoFormat.JAX_SAFE_RAW_DATA;
-                case "GVI": return AudioVideoFormat.GVI_RAW_DATA;
-                case "AXISAMC": return AudioVideoFormat.AXIS_AMC_RAW_DATA;
-                case "FLV": return AudioVideoFormat.FLASH_VIDEO;
-                case "VIQICVR": return AudioVideoFormat.VQIC_RAW_DATA;
-                case "JPG": return AudioVideoFormat.Jpg_RAW_DATA;
+                case "MARCHR5": return AudioVideoFormat.March5Avi;
+                case "HWREM": return AudioVideoFormat.HoneywellRem;
+                case "VCSVJAX": return AudioVideoFormat.BoschVcsMpg;
+                case "VCSVJAXA": return AudioVideoFormat.BoschVcsMpg;
+                case "GVI": return AudioVideoFormat.GeutebrueckGvi;
+                case "AXISAMC": return AudioVideoFormat.AxisAmcAsf;
+                case "FLV": return AudioVideoFormat.Flv;
+                case "VIQICVR": return AudioVideoFormat.ViqicvrMp4;
+                case "JPG": return AudioVideoFormat.Jpg;
                 default: return AudioVideoFormat.Other; // Other
             }
         }
