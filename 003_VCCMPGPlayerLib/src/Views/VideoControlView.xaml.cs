@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
@@ -27,15 +28,19 @@ namespace VCCMPGPlayerLib.Views
         private VideoControlViewModel Model => (VideoControlViewModel)DataContext;
 
         /// <summary>
-        /// The length and time label change without notice of their own, so they are read again
-        /// whenever the position moves.
+        /// The length, time label and slideshow flag change without notice of their own, so they
+        /// are read again whenever the position or the image moves.
         /// </summary>
         private void Model_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName == "MediaPosition")
+            if (e.PropertyName == "MediaPosition" || e.PropertyName == "ImageFile")
             {
-                BindingOperations.GetBindingExpression(PositionSlider, Slider.MaximumProperty)?.UpdateTarget();
-                BindingOperations.GetBindingExpression(TimeLabel, TextBlock.TextProperty)?.UpdateTarget();
+                Dispatcher.BeginInvoke(new Action(() =>
+                {
+                    BindingOperations.GetBindingExpression(PositionSlider, Slider.MaximumProperty)?.UpdateTarget();
+                    BindingOperations.GetBindingExpression(TimeLabel, TextBlock.TextProperty)?.UpdateTarget();
+                    BindingOperations.GetBindingExpression(SlideshowImage, VisibilityProperty)?.UpdateTarget();
+                }));
             }
         }
 
