@@ -2,7 +2,6 @@ using System;
 
 namespace Telvitia.Models
 {
-
     /// <summary>
     /// No contract attributes, so DataContractSerializer ignores this type, and none of its fields
     /// map to a column.

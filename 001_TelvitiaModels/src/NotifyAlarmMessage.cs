@@ -2,7 +2,6 @@ namespace Telvitia.Models
 {
     using System.Runtime.Serialization;
 
-
     using Newtonsoft.Json;
 
     /// <summary>

@@ -5,14 +5,15 @@ using System.Runtime.Serialization;
 namespace Telvitia.Models
 {
     /// <summary>
-    /// Base for every list model: a Resource that wraps a list of items, so the list's own fields
-    /// travel beside them. Lists override ReparentChildren to copy those fields onto their items;
-    /// the base copies nothing.
+    /// Base for every list model: a Resource that wraps a list of items. The DataContractSerializer
+    /// writes the list's own fields beside its items; Newtonsoft writes the list as a bare array of
+    /// its items, without those fields. Lists override ReparentChildren to copy those fields onto
+    /// their items; the base copies nothing.
     /// </summary>
     [DataContract]
     public abstract class ResourceList<T> : Resource, IList<T> where T : Resource
     {
-        private IList<T> items;
+        private IList<T> m_items;
 
         public ResourceList()
         {
@@ -23,13 +24,23 @@ namespace Telvitia.Models
         /// </summary>
         public ResourceList(IList<T> list)
         {
-            items = list;
+            m_items = list;
         }
 
         /// <summary>
         /// The wrapped items; a list read without any gets an empty one.
         /// </summary>
-        private IList<T> Items => items ?? (items = new List<T>());
+        private IList<T> Items
+        {
+            get
+            {
+                if (m_items == null)
+                {
+                    m_items = new List<T>();
+                }
+                return m_items;
+            }
+        }
 
         /// <summary>
         /// The items as a data member, read back into a growable list.
@@ -38,7 +49,7 @@ namespace Telvitia.Models
         private List<T> SerializedItems
         {
             get { return Items as List<T> ?? new List<T>(Items); }
-            set { items = value; }
+            set { m_items = value; }
         }
 
         public T this[int index]
@@ -47,28 +58,64 @@ namespace Telvitia.Models
             set { Items[index] = value; }
         }
 
-        public int Count => Items.Count;
+        public int Count
+        {
+            get { return Items.Count; }
+        }
 
-        public bool IsReadOnly => Items.IsReadOnly;
+        public bool IsReadOnly
+        {
+            get { return Items.IsReadOnly; }
+        }
 
-        public void Add(T item) => Items.Add(item);
+        public void Add(T item)
+        {
+            Items.Add(item);
+        }
 
-        public void Clear() => Items.Clear();
+        public void Clear()
+        {
+            Items.Clear();
+        }
 
-        public bool Contains(T item) => Items.Contains(item);
+        public bool Contains(T item)
+        {
+            return Items.Contains(item);
+        }
 
-        public void CopyTo(T[] array, int arrayIndex) => Items.CopyTo(array, arrayIndex);
+        public void CopyTo(T[] array, int arrayIndex)
+        {
+            Items.CopyTo(array, arrayIndex);
+        }
 
-        public int IndexOf(T item) => Items.IndexOf(item);
+        public int IndexOf(T item)
+        {
+            return Items.IndexOf(item);
+        }
 
-        public void Insert(int index, T item) => Items.Insert(index, item);
+        public void Insert(int index, T item)
+        {
+            Items.Insert(index, item);
+        }
 
-        public bool Remove(T item) => Items.Remove(item);
+        public bool Remove(T item)
+        {
+            return Items.Remove(item);
+        }
 
-        public void RemoveAt(int index) => Items.RemoveAt(index);
+        public void RemoveAt(int index)
+        {
+            Items.RemoveAt(index);
+        }
 
-        public IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
+        public IEnumerator<T> GetEnumerator()
+        {
+            return Items.GetEnumerator();
+        }
 
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
     }
 }

@@ -31,11 +31,20 @@ namespace Notify.Communications
             ((IClientChannel)_channel).Open();
         }
 
-        public void SendRebootCommand() => Channel.remoteReboot();
+        public void SendRebootCommand()
+        {
+            Channel.remoteReboot();
+        }
 
-        public void SendArmCommand() => Channel.remoteArm();
+        public void SendArmCommand()
+        {
+            Channel.remoteArm();
+        }
 
-        public string GetDeviceHealth() => Channel.pingWHS();
+        public string GetDeviceHealth()
+        {
+            return Channel.pingWHS();
+        }
 
         /// <summary>
         /// Returns the site's Application log entries between fromDate and toDate, one a line.
@@ -43,10 +52,13 @@ namespace Notify.Communications
         public string GetEventLog(DateTime fromDate, DateTime toDate)
         {
             var entries = Channel.retrieveEventLogDates(EventLogName, fromDate, toDate) ?? new System.Diagnostics.EventLogEntry[0];
-            return string.Join(Environment.NewLine, entries.Select(e => $"{e.TimeGenerated:u} {e.EntryType} {e.Source}: {e.Message}"));
+            return string.Join(Environment.NewLine, entries.Select(e => $"{e.TimeGenerated.ToUniversalTime():u} {e.EntryType} {e.Source}: {e.Message}"));
         }
 
-        public void SendRemoteVoicePrompt(string messageName) => Channel.remoteVoicePrompt(messageName);
+        public void SendRemoteVoicePrompt(string messageName)
+        {
+            Channel.remoteVoicePrompt(messageName);
+        }
 
         public void Dispose()
         {
@@ -68,7 +80,16 @@ namespace Notify.Communications
             }
         }
 
-        private IWHSWCFService Channel =>
-            _channel ?? throw new InvalidOperationException("Call Connect before sending a command to the site.");
+        private IWHSWCFService Channel
+        {
+            get
+            {
+                if (_channel == null)
+                {
+                    throw new InvalidOperationException("Call Connect before sending a command to the site.");
+                }
+                return _channel;
+            }
+        }
     }
 }

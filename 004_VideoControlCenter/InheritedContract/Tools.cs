@@ -7,7 +7,9 @@ namespace VideoControlCenter.InheritedContract
         /// <summary>
         /// The same time without the part below a second.
         /// </summary>
-        public static DateTime TrimMilliseconds(DateTime dateTime) =>
-            new DateTime(dateTime.Ticks - dateTime.Ticks % TimeSpan.TicksPerSecond, dateTime.Kind);
+        public static DateTime TrimMilliseconds(DateTime dateTime)
+        {
+            return new DateTime(dateTime.Ticks - dateTime.Ticks % TimeSpan.TicksPerSecond, dateTime.Kind);
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace NotifyExample
     {
         private static int Main(string[] args)
         {
-            if (args.Length < 2)
+            if (args.Length < 2 || (args[1] == "prompt" && args.Length < 3) || (args[1] == "log" && args.Length < 4))
             {
                 Console.Error.WriteLine("usage: NotifyExample <address> reboot|arm|health|prompt <name>|log <from> <to>");
                 return 1;

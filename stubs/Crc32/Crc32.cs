@@ -3,7 +3,7 @@
 // System.IO.Hashing's standard CRC-32.
 namespace DamienG.Security.Cryptography
 {
-    public static class Crc32
+    internal static class Crc32
     {
         /// <summary>
         /// Standard CRC-32 of the buffer.

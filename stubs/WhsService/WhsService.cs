@@ -40,37 +40,114 @@ namespace WhsService
             }
         }
 
-        public string pingWHS() =>
-            $"{(IsArmed ? "ARMED" : "DISARMED")}; reboots: {Reboots}; voice prompts: {string.Join(", ", VoicePrompts)}";
+        public string pingWHS()
+        {
+            return $"{(IsArmed ? "ARMED" : "DISARMED")}; reboots: {Reboots}; voice prompts: {string.Join(", ", VoicePrompts)}";
+        }
 
-        public void remoteReboot() => Reboots++;
+        public void remoteReboot()
+        {
+            Reboots++;
+        }
 
-        public void remoteArm() => IsArmed = true;
+        public void remoteArm()
+        {
+            IsArmed = true;
+        }
 
-        public void remoteDisarm() => IsArmed = false;
+        public void remoteDisarm()
+        {
+            IsArmed = false;
+        }
 
-        public void remoteVoicePrompt(string message) => VoicePrompts.Add(message);
+        public void remoteVoicePrompt(string message)
+        {
+            VoicePrompts.Add(message);
+        }
 
-        public EventLogEntry[] retrieveEventLog(string logName) =>
-            new EventLog(logName).Entries.Cast<EventLogEntry>().ToArray();
+        public EventLogEntry[] retrieveEventLog(string logName)
+        {
+            return new EventLog(logName).Entries.Cast<EventLogEntry>().ToArray();
+        }
 
-        public EventLogEntry[] retrieveEventLogDates(string logName, DateTime startTime, DateTime endTime) =>
-            retrieveEventLog(logName).Where(e => e.TimeGenerated >= startTime && e.TimeGenerated <= endTime).ToArray();
+        public EventLogEntry[] retrieveEventLogDates(string logName, DateTime startTime, DateTime endTime)
+        {
+            return retrieveEventLog(logName).Where(e => e.TimeGenerated >= startTime && e.TimeGenerated <= endTime).ToArray();
+        }
 
-        public string sampleMethod(string s) => throw new NotSupportedException();
-        public string sampleMethod2(string s) => throw new NotSupportedException();
-        public string reinstallCerts() => throw new NotSupportedException();
-        public string updateSoftwareRemoteCall() => throw new NotSupportedException();
-        public string updateCamNames() => throw new NotSupportedException();
-        public string updateSensorNames() => throw new NotSupportedException();
-        public string VncMe(string ip, int port) => throw new NotSupportedException();
-        public int VideoLossCheck() => throw new NotSupportedException();
-        public string retrieveUpdateTime() => throw new NotSupportedException();
-        public string retrieveDaysOfVideo() => throw new NotSupportedException();
-        public SiteCameraInfo retrieveCameraNames() => throw new NotSupportedException();
-        public string retrieveDVRVersion() => throw new NotSupportedException();
-        public byte[] retrieveAppHealthList() => throw new NotSupportedException();
-        public EventLogEntry[] retrieveEventLogEntries(string logName, string[] eventCodes) => throw new NotSupportedException();
-        public EventLogEntry[] retrieveEventLogEntriesDates(string logName, string[] eventCodes, DateTime startTime, DateTime endTime) => throw new NotSupportedException();
+        public string sampleMethod(string s)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string sampleMethod2(string s)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string reinstallCerts()
+        {
+            throw new NotSupportedException();
+        }
+
+        public string updateSoftwareRemoteCall()
+        {
+            throw new NotSupportedException();
+        }
+
+        public string updateCamNames()
+        {
+            throw new NotSupportedException();
+        }
+
+        public string updateSensorNames()
+        {
+            throw new NotSupportedException();
+        }
+
+        public string VncMe(string ip, int port)
+        {
+            throw new NotSupportedException();
+        }
+
+        public int VideoLossCheck()
+        {
+            throw new NotSupportedException();
+        }
+
+        public string retrieveUpdateTime()
+        {
+            throw new NotSupportedException();
+        }
+
+        public string retrieveDaysOfVideo()
+        {
+            throw new NotSupportedException();
+        }
+
+        public SiteCameraInfo retrieveCameraNames()
+        {
+            throw new NotSupportedException();
+        }
+
+        public string retrieveDVRVersion()
+        {
+            throw new NotSupportedException();
+        }
+
+        public byte[] retrieveAppHealthList()
+        {
+            throw new NotSupportedException();
+        }
+
+        public EventLogEntry[] retrieveEventLogEntries(string logName, string[] eventCodes)
+        {
+            throw new NotSupportedException();
+        }
+
+        public EventLogEntry[] retrieveEventLogEntriesDates(string logName, string[] eventCodes, DateTime startTime, DateTime endTime)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

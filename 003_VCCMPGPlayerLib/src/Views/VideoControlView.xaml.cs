@@ -25,7 +25,10 @@ namespace VCCMPGPlayerLib.Views
             };
         }
 
-        private VideoControlViewModel Model => (VideoControlViewModel)DataContext;
+        private VideoControlViewModel Model
+        {
+            get { return (VideoControlViewModel)DataContext; }
+        }
 
         /// <summary>
         /// The length, time label and slideshow flag change without notice of their own, so they
@@ -44,14 +47,29 @@ namespace VCCMPGPlayerLib.Views
             }
         }
 
-        private void Play_Click(object sender, RoutedEventArgs e) => Model.PlayClick();
+        private void Play_Click(object sender, RoutedEventArgs e)
+        {
+            Model.PlayClick();
+        }
 
-        private void FastForward_Click(object sender, RoutedEventArgs e) => Model.FastForwardClick();
+        private void FastForward_Click(object sender, RoutedEventArgs e)
+        {
+            Model.FastForwardClick();
+        }
 
-        private void Reverse_Click(object sender, RoutedEventArgs e) => Model.ReverseClick();
+        private void Reverse_Click(object sender, RoutedEventArgs e)
+        {
+            Model.ReverseClick();
+        }
 
-        private void SkipBack_Click(object sender, RoutedEventArgs e) => Model.SkipClick(-10);
+        private void SkipBack_Click(object sender, RoutedEventArgs e)
+        {
+            Model.SkipClick(-10);
+        }
 
-        private void SkipForward_Click(object sender, RoutedEventArgs e) => Model.SkipClick(10);
+        private void SkipForward_Click(object sender, RoutedEventArgs e)
+        {
+            Model.SkipClick(10);
+        }
     }
 }

@@ -38,8 +38,14 @@ namespace VideoControlCenter.Models
             }
         }
 
-        public static string SettingsFile => Path.Combine(
-            Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "VideoControlCenter", "settings.xml");
+        public static string SettingsFile
+        {
+            get
+            {
+                return Path.Combine(
+                    Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "VideoControlCenter", "settings.xml");
+            }
+        }
 
         [DataMember] public bool UseAITab { get; set; }
         [DataMember] public bool SearchInTab { get; set; }
