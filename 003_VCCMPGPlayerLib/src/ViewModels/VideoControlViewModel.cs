@@ -297,6 +297,8 @@ namespace VCCMPGPlayerLib.ViewModels
 
                 // Play and Pause calls only take effect when LoadedBehavior is Manual.
                 MediaElementObject.LoadedBehavior = MediaState.Manual;
+                // Hiding the tab unloads the element; Manual keeps its media open for its return.
+                MediaElementObject.UnloadedBehavior = MediaState.Manual;
 
                 MediaElementObject.Source = new Uri(Source, UriKind.Relative);
 
@@ -447,6 +449,7 @@ namespace VCCMPGPlayerLib.ViewModels
                 }
                 else
                 {
+                    IsReverse = false;
                     MessageBox.Show("Reverse playback is not available for audio only media.", "Reverse Playback Not Available",
                         MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 }

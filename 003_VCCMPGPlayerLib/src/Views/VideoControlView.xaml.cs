@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
+using System.Windows.Media.Imaging;
 using VCCMPGPlayerLib.ViewModels;
 
 namespace VCCMPGPlayerLib.Views
@@ -21,6 +22,7 @@ namespace VCCMPGPlayerLib.Views
                 if (e.NewValue is INotifyPropertyChanged model)
                 {
                     model.PropertyChanged += Model_PropertyChanged;
+                    ShowImage();
                 }
             };
         }
@@ -32,7 +34,7 @@ namespace VCCMPGPlayerLib.Views
 
         /// <summary>
         /// The length, time label and slideshow flag change without notice of their own, so they
-        /// are read again whenever the position or the image moves.
+        /// are read again whenever the position or the image moves. A new image is shown too.
         /// </summary>
         private void Model_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
@@ -43,8 +45,30 @@ namespace VCCMPGPlayerLib.Views
                     BindingOperations.GetBindingExpression(PositionSlider, Slider.MaximumProperty)?.UpdateTarget();
                     BindingOperations.GetBindingExpression(TimeLabel, TextBlock.TextProperty)?.UpdateTarget();
                     BindingOperations.GetBindingExpression(SlideshowImage, VisibilityProperty)?.UpdateTarget();
+                    if (e.PropertyName == "ImageFile")
+                    {
+                        ShowImage();
+                    }
                 }));
             }
+        }
+
+        /// <summary>
+        /// Shows the model's image from a copy read into memory, so that the player can delete
+        /// the file.
+        /// </summary>
+        private void ShowImage()
+        {
+            BitmapImage image = null;
+            if (!string.IsNullOrEmpty(Model.ImageFile))
+            {
+                image = new BitmapImage();
+                image.BeginInit();
+                image.CacheOption = BitmapCacheOption.OnLoad;
+                image.UriSource = new Uri(Model.ImageFile, UriKind.RelativeOrAbsolute);
+                image.EndInit();
+            }
+            SlideshowImage.Source = image;
         }
 
         private void Play_Click(object sender, RoutedEventArgs e)

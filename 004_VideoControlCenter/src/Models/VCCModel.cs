@@ -1093,7 +1093,7 @@ namespace VideoControlCenter.Models
             _logger.Trace("JsonGetVideoKey(VccAlarm, VccActivity, VccDevice, ref string)");
             if (alarm != null)
             {
-                videoLookupKey = string.Format("Alarm;{0};{1};{2}", alarm.LogSequence, alarm.AlarmNo, alarm.EventSensor);
+                videoLookupKey = string.Format("Alarm;{0};{1};{2};{3}", alarm.LogSequence, alarm.AlarmNo, alarm.EventSensor, device?.DeviceId);
             }
             else if (activity != null)
             {

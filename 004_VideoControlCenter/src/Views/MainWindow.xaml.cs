@@ -72,7 +72,7 @@ namespace VideoControlCenter.Views
             _model.StopSignalRService();
         }
 
-        private void REMSQLPasswordBox_LostFocus(object sender, RoutedEventArgs e)
+        private void REMSQLPasswordBox_PasswordChanged(object sender, RoutedEventArgs e)
         {
             _model.REMSQLPassword = REMSQLPasswordBox.SecurePassword;
         }
@@ -101,10 +101,20 @@ namespace VideoControlCenter.Views
         private async void SaveReferenceImage_Click(object sender, RoutedEventArgs e)
         {
             var item = Find<TabControlModel.VideoCollectionItem>(sender);
-            var result = await _model.ExportReferenceImage(item.Video.GetImage(), item.VideoLabel, item);
-            if (!result.Item1)
+            string failure;
+            try
             {
-                MessageBox.Show("The reference image could not be saved.\n\n" + result.Item2, "Reference Image");
+                var result = await _model.ExportReferenceImage(item.Video.GetImage(), item.VideoLabel, item);
+                failure = result.Item1 ? null : result.Item2;
+            }
+            catch (Exception ex)
+            {
+                // A tile with nothing drawn (a slideshow or audio only) has no image to take.
+                failure = ex.Message;
+            }
+            if (failure != null)
+            {
+                MessageBox.Show("The reference image could not be saved.\n\n" + failure, "Reference Image");
             }
         }
 
