@@ -27,7 +27,6 @@ namespace VCCInterfaceAudio
         public void LoadAudio()
         {
             IsAudioLoaded = true;
-            Trace.WriteLine($"{_source}: loaded with options {_options}");
         }
 
         public void SwitchAudioZone(int zone)
