@@ -100,7 +100,7 @@ namespace Telvitia.Models
         [DataMember, Column("TIMEUNITS")]
         public int? TimeUnits { get; set; }
 
-        [DataMember, Column("RESOLUTION")]
+        [DataMember, Column("DURATION")]
         public int? Duration { get; set; }
 
         [DataMember, Column("SUSPENDPARAMS")]
