@@ -327,7 +327,7 @@ namespace Telvitia.Models
         /// <summary> 
         //monitoring group, also called the Monitoring Station.  THIS IS USED ALL OVER PSIM to filter and seperate alarm processing.  Probably the only redundancy in the whole DB is that a site may or may not be assigned to tha person receving the alarm mcsno in PEOPLE.MCSNO, as well as an actual value in this field.
         /// </summary>
-        [DataMember, Column("OFFSET")]
+        [DataMember, Column("GRPID")]
         public int MonitoringGroupId { get; set; }
 
 
@@ -410,7 +410,7 @@ namespace Telvitia.Models
 
         /// <summary>
         /// Copied onto every item by ReparentChildren. AlarmQueue.MonitoringGroupId is mapped to
-        /// the OFFSET column, the same column as TimeZoneOffset, so the two share one mapping.
+        /// the GRPID column.
         /// </summary>
         [DataMember]
         public int MonitoringGroupId { get; set; }
@@ -437,8 +437,8 @@ namespace Telvitia.Models
         {
             foreach (AlarmQueue ao in this)
             {
-                // The target property carries Column("OFFSET"), so a column-based save writes this
-                // group id to the same column TimeZoneOffset maps to.
+                // The target property carries Column("GRPID"), so a column-based save writes this
+                // group id to the group column.
                 ao.MonitoringGroupId = MonitoringGroupId;
             }
         }
