@@ -109,6 +109,7 @@ namespace Telvitia.Models
 	/// <summary>
 	/// AuthorityList.SerialNo goes out on the wire through DataMember on this list.
 	/// </summary>
+	[DataContract]
 	public class AuthorityList : ResourceList<Authority>
 	{
 		public AuthorityList()
