@@ -14,6 +14,7 @@ namespace Telvitia.Models
         /// <summary>
         /// The name of the external data table.
         /// </summary>
+        [DataMember]
 		[PrimaryKey(1)]
 		[Column("TABLENAME")]
         public string TableName { get; set; }
