@@ -175,8 +175,12 @@ namespace Telvitia.Models
         /// </summary>
         public override void ReparentChildren()
         {
-            // Contacts (the ContactListList) is not reparented here, so its owner keys have to be
-            // set some other way.
+            // Contacts (the ContactListList) is reparented here along with the other child lists.
+            if (this.Contacts != null)
+            {
+                this.Contacts.ContactType = this.ContactType;
+                this.Contacts.SerialNo = this.SerialNo;
+            }
             if (this.Addresses != null)
             {
                 this.Addresses.ContactType = this.ContactType;
