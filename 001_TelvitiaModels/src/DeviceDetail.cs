@@ -145,10 +145,9 @@ namespace Telvitia.Models
             {
                 d.SerialNo = SerialNo;
                 d.SystemNumber = SystemNo;
-                // CommsNo must not be null here, since ToUpper on null throws. "NONE" in any
-                // letter case becomes an empty transmitter number on each item; any other value is
-                // copied as is.
-                if (this.CommsNo.ToUpper() == "NONE")
+                // "NONE" in any letter case becomes an empty transmitter number on each item; any
+                // other value, null included, is copied as is.
+                if (this.CommsNo != null && this.CommsNo.ToUpper() == "NONE")
                     d.TransmitterNumber = string.Empty;
                 else
                     d.TransmitterNumber = CommsNo;
