@@ -29,21 +29,25 @@ namespace Telvitia.Models
         /// <summary>
         /// Gets or sets the contacttype.
         /// </summary>
+        [DataMember]
         public ContactType ContactType { get; set; }
 
         /// <summary>
         /// Gets or sets the serialno.
         /// </summary>
+        [DataMember]
         public int SerialNo { get; set; }
 
         /// <summary>
         /// Gets or sets the scheduletype.
         /// </summary>
+        [DataMember]
         public GeneralScheduleType ScheduleType { get; set; }
 
         /// <summary>
         /// Gets or sets the schedulecode.
         /// </summary>
+        [DataMember]
         public string ScheduleCode { get; set; }
 
         /// <summary>
@@ -60,8 +64,8 @@ namespace Telvitia.Models
                 // that owns it. Any key value a detail carried before is overwritten.
                 item.ContactType = this.ContactType;
                 item.SerialNo = SerialNo;
-                // ScheduleCode is also a primary key part on the detail, but this loop leaves it
-                // as each item already has it.
+                // ScheduleCode is also a primary key part on the detail and is set here as well.
+                item.ScheduleCode = ScheduleCode;
                 item.ScheduleType = ScheduleType;
             }
         }
