@@ -30,11 +30,13 @@ namespace Telvitia.Models
         /// <summary>
         /// Gets or sets the contacttype.
         /// </summary>
+        [DataMember]
         public ContactType ContactType { get; set; }
 
         /// <summary>
         /// Gets or sets the serialno.
         /// </summary>
+        [DataMember]
         public int SerialNo { get; set; }
 
         /// <summary>
