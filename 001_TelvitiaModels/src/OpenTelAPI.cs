@@ -29,7 +29,7 @@ namespace Telvitia.Models
                 else
                     return AlternateLineId;     
             }
-
+            private set { }
         }
         [JsonProperty(@"forceHangupOnClose"), DataMember]
         public bool ForceHangupOnClose { get; set; }
@@ -54,10 +54,12 @@ namespace Telvitia.Models
         [JsonProperty(@"tapiKey"), DataMember]
         public string TapiKey
         {
-            // With no setter, serialisers write this value out, but reading it back cannot set it.
+            // The setter is empty, so serialisers write this value out, but reading it back does
+            // not set it.
             // The key is rebuilt from PermanentId and LineId each time it is read. For example, 7
             // and 0 give "7^0".
             get { return string.Format("{0}^{1}", PermanentId, LineId); }
+            private set { }
         }
         [JsonProperty(@"name"), DataMember]
         public string Name { get; set; }
