@@ -12,6 +12,7 @@ namespace Telvitia.Models
     {
         [DataMember]
         [Required]
+        [Range(1, int.MaxValue)]
         public int SerialNo { get; set; }
         [DataMember]
         public string TicketNo { get; set; }
