@@ -9,6 +9,7 @@ namespace Telvitia.Models
     /// Describes a user profile as recieved from the Server API
     /// </summary>
     [DataContract]
+    [KnownType(typeof(Dictionary<string, Permission>))]
     public class UserProfile : Resource, IEquatable<UserProfile>
     {
         /// <summary>
@@ -35,8 +36,9 @@ namespace Telvitia.Models
         public string Name
         {
             get { return m_name; }
+            private set { m_name = value; }
         }
-        readonly string m_name;
+        string m_name;
 
         /// <summary>
         /// Unique identifier for the profile
@@ -45,8 +47,9 @@ namespace Telvitia.Models
         public int ProfileId
         {
             get { return m_profileId; }
+            private set { m_profileId = value; }
         }
-        readonly int m_profileId;
+        int m_profileId;
 
         /// <summary>
         /// All permissions associated with this profile
@@ -55,8 +58,9 @@ namespace Telvitia.Models
         public IReadOnlyDictionary<string, Permission> Permissions
         {
             get { return m_permissions; }
+            private set { m_permissions = value; }
         }
-        readonly IReadOnlyDictionary<string, Permission> m_permissions;
+        IReadOnlyDictionary<string, Permission> m_permissions;
 
         #endregion
 
