@@ -300,7 +300,7 @@ namespace VCCMPGPlayerLib.ViewModels
                 // Hiding the tab unloads the element; Manual keeps its media open for its return.
                 MediaElementObject.UnloadedBehavior = MediaState.Manual;
 
-                MediaElementObject.Source = new Uri(Source, UriKind.Relative);
+                MediaElementObject.Source = new Uri(Source, UriKind.RelativeOrAbsolute);
 
                 MediaElementObject.Play();
 
