@@ -161,7 +161,7 @@ namespace VideoControlCenter.Models.NeoApi
       if (item.templated != null && (bool) item.templated)
       {
         string str = item.href;
-        foreach (KeyValuePair<string, string> keyValuePair in dictionary)
+        foreach (KeyValuePair<string, string> keyValuePair in dictionary ?? new Dictionary<string, string>())
           str = str.Replace("{" + keyValuePair.Key + "}", keyValuePair.Value);
         if (str.IndexOf("{") == -1)
         {
