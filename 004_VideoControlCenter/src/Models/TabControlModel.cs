@@ -77,6 +77,9 @@ namespace VideoControlCenter.Models
     /// </summary>
     public void Dispose()
     {
+      syncTimer.Stop();
+      syncTimer.Elapsed -= SyncTimer_Tick;
+      syncTimer.Dispose();
       foreach (var liveVid in InnerVideoList)
       {
         liveVid.Context.Dispose();
@@ -576,10 +579,11 @@ namespace VideoControlCenter.Models
       if (newAud == null)
       {
         newAud = new AudioCollectionItem();
-        if (AudioFactory.Count() > 0)
+        // Driver types are matched without regard to case.
+        var audioFactory = AudioFactory?.FirstOrDefault(n => n.Metadata.AudioType.ToUpper() == audArgs.SourceType.ToUpper());
+        if (audioFactory != null)
         {
-          // Driver types are matched without regard to case.
-          ExportLifetimeContext<InheritedContract.IAudio> context = AudioFactory.FirstOrDefault(n => n.Metadata.AudioType.ToUpper() == audArgs.SourceType.ToUpper()).CreateExport();
+          ExportLifetimeContext<InheritedContract.IAudio> context = audioFactory.CreateExport();
           newAud.Source = audArgs.Source;
           newAud.Options = audArgs.Options;
           newAud.SourceType = audArgs.SourceType;
@@ -590,9 +594,9 @@ namespace VideoControlCenter.Models
           newAud.ZoneList = audArgs.ZoneList;
           // Initialize runs before the item is added to AudioList and before LoadAudio.
           newAud.Audio.Initialize(audArgs.Source, audArgs.Options);
+          AudioList.Add(newAud);
+          newAud.Audio.LoadAudio();
         }
-        AudioList.Add(newAud);
-        newAud.Audio.LoadAudio();
       }
       return newAud;
     }
