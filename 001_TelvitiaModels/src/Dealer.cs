@@ -194,6 +194,7 @@ namespace Telvitia.Models
     /// Collection of dealers; SerialNo is a data member of the list itself, separate from the
     /// items.
     /// </summary>
+    [DataContract]
     public class DealerList : ResourceList<Dealer>
     {
         public DealerList() { }

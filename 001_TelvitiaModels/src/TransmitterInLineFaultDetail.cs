@@ -61,6 +61,7 @@ namespace Telvitia.Models {
         public string Name { get; set; }
 	}
 
+    [DataContract]
 	public class TransmitterInLineFaultDetailList : ResourceList<TransmitterInLineFaultDetail> {
 		[DataMember]
 		public ContactType Type { get; set; }
@@ -127,6 +128,7 @@ namespace Telvitia.Models {
         [DataMember]
         public string Name { get; set; }
 	}
+    [DataContract]
     public class TransmitterLateToTestDetailList : ResourceList<TransmitterLateToTestDetail> {
         [DataMember]
         public ContactType Type { get; set; }
@@ -192,6 +194,7 @@ namespace Telvitia.Models {
         public string Name { get; set; }
 	}
 
+    [DataContract]
 	public class TransmitterInAlarmDetailList : ResourceList<TransmitterInAlarmDetail> {
 		[DataMember]
 		public ContactType Type { get; set; }
@@ -255,6 +258,7 @@ namespace Telvitia.Models {
         public string Name { get; set; }
     }
 
+    [DataContract]
     public class TransmitterInFaultDetailList : ResourceList<TransmitterInFaultDetail> {
         [DataMember]
         public ContactType Type { get; set; }
@@ -320,6 +324,7 @@ namespace Telvitia.Models {
         public string Name { get; set; }
     }
 
+    [DataContract]
     public class TransmitterLowBatteryDetailList : ResourceList<TransmitterLowBatteryDetail> {
         [DataMember]
         public ContactType Type { get; set; }

@@ -8,6 +8,7 @@ namespace Telvitia.Models
     /// <summary>
     /// List of transmitter programming details based upon search criteria provided
     /// </summary>
+    [DataContract]
     public class TransmitterNoEventProgrammingDetailList: ResourceList<TransmitterNoEventProgrammingDetail>
     {
         /// <summary>

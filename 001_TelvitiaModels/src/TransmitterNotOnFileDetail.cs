@@ -48,6 +48,7 @@ namespace Telvitia.Models
         public List<TransmitterNotOnFileAlarmData> AlarmDetails { get; set; }
     }
 
+    [DataContract]
     public class TransmitterNotOnFileDetailList : ResourceList<TransmitterNotOnFileDetail>
     {
         [DataMember]

@@ -66,6 +66,7 @@ namespace Telvitia.Models
     /// List of summaries with the query scope; no ReparentChildren override here, so the scope is
     /// not copied onto the items in this class.
     /// </summary>
+    [DataContract]
     public class TransmitterSummaryDetailList : ResourceList<TransmitterSummaryDetail>
     {
         [DataMember]

@@ -85,6 +85,7 @@ namespace Telvitia.Models
     /// <summary>
     /// List of WatchList models.
     /// </summary>
+    [DataContract]
     public class WatchListList : ResourceList<WatchList>
     {
         /// <summary>
