@@ -60,6 +60,6 @@ namespace Telvitia.Models
         [Required]
         [DataMember]
         [Column("REGIONTYPE"), Table("REGIONTYPE")]
-        public int RegionType { get { return 0; } }
+        public int RegionType { get { return 0; } private set { } }
     }
 }
