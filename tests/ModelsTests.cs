@@ -92,6 +92,25 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void DataContractCarriesListFieldsAndComputedKeys()
+        {
+            Assert.Equal(5, DataContractRoundTrip(new AuthorityList { SerialNo = 5 }).SerialNo);
+
+            var schedules = DataContractRoundTrip(new GeneralScheduleList(new List<GeneralSchedule> { new GeneralSchedule() }) { SerialNo = 8 });
+            schedules.ReparentChildren();
+            Assert.Equal(8, schedules[0].SerialNo);
+
+            Assert.Equal("12^3", DataContractRoundTrip(new TAPILastLineUsed { PermanentId = 12, LineId = 3 }).TapiKey);
+            var permissions = new Dictionary<string, Permission> { { "alarms", new Permission("alarms", true, false, false, false) } };
+            var profile = DataContractRoundTrip(new UserProfile("operator", 4, permissions));
+            Assert.Equal(("operator", 4, true), (profile.Name, profile.ProfileId, profile.Permissions["alarms"].AllowVisible));
+
+            var details = new DeviceDetailList(new List<DeviceDetail> { new DeviceDetail { TransmitterNumber = "T1" } });
+            details.ReparentChildren();
+            Assert.Null(details[0].TransmitterNumber);
+        }
+
+        [Fact]
         public void SignalRCommandTravelsAsBytesAndJsonAndIsAnsweredToItsOriginator()
         {
             var command = SignalRCommand.GenerateCommand("S1", "4", SignalRCommands.Launch,
