@@ -45,7 +45,7 @@ namespace VideoControlCenter.Models.NeoApi
 
     private static Uri GetUri(string apiUri, string apiLink)
     {
-      return new Uri(string.Format("{0}/{1}", (object) apiUri, (object) apiLink));
+      return new Uri(string.Format("{0}/{1}", apiUri, apiLink));
     }
 
     public static object Post(
@@ -91,12 +91,11 @@ namespace VideoControlCenter.Models.NeoApi
     {
       if (useHal)
       {
-        object productionXfdlLinks = linksObject;
         // A caller-supplied linksObject skips both the cache and the network. Only a null root
         // response raises ArgumentException; HTTP failures propagate from WebGet.
-        if (productionXfdlLinks == null && !GetRootApiLinks(token, apiUri, ref productionXfdlLinks, timeoutInMs, protocol))
+        if (linksObject == null && !GetRootApiLinks(token, apiUri, ref linksObject, timeoutInMs, protocol))
           throw new ArgumentException("Could not get root API links");
-        apiLink = VideoControlCenter.Models.NeoApi.NeoApiInterface.GetLink(link, parameters, (dynamic) productionXfdlLinks);
+        apiLink = GetLink(link, parameters, linksObject);
       }
       return apiLink;
     }
@@ -132,19 +131,19 @@ namespace VideoControlCenter.Models.NeoApi
       {
         if (((JProperty) link).Name == nodeName)
         {
-          foreach (dynamic obj1 in (IEnumerable) link)
+          foreach (dynamic linkValue in (IEnumerable) link)
           {
             // A relation may hold a single link object or an array of them; array entries are
             // tried in order and the first match wins.
-            if (((object) obj1) is JArray)
+            if (linkValue is JArray)
             {
-              foreach (dynamic obj2 in (IEnumerable) obj1)
+              foreach (dynamic arrayLink in (IEnumerable) linkValue)
               {
-                if (GetHrefValue(dictionary, obj2, ref href))
+                if (GetHrefValue(dictionary, arrayLink, ref href))
                   return href;
               }
             }
-            else if (GetHrefValue(dictionary, obj1, ref href))
+            else if (GetHrefValue(dictionary, linkValue, ref href))
               return href;
           }
           break;
@@ -185,8 +184,8 @@ namespace VideoControlCenter.Models.NeoApi
       int timeoutInMs,
       ReturnToMe returnToMe)
     {
-      object jsonResponse = (object) null;
-      bool flag = false;
+      object jsonResponse = null;
+      bool failed = false;
       ServicePointManager.Expect100Continue = false;
       // ServicePointManager settings are process-wide, so each call changes the protocol and
       // Expect100Continue for every other request in the process.
@@ -194,7 +193,7 @@ namespace VideoControlCenter.Models.NeoApi
       HttpWebRequest httpWebRequest = (HttpWebRequest) WebRequest.Create(uri);
       httpWebRequest.Method = "GET";
       SetCommonRequestParameters(useHal, token, timeoutInMs, httpWebRequest);
-      WebResponse webResponse = (WebResponse) null;
+      WebResponse webResponse = null;
       try
       {
         webResponse = httpWebRequest.GetResponse();
@@ -204,22 +203,22 @@ namespace VideoControlCenter.Models.NeoApi
       catch (Exception ex)
       {
         Console.WriteLine(ex.Message);
-        flag = true;
+        failed = true;
         throw;
       }
       finally
       {
         // The response is closed on failure or after its body has been parsed into JSON. With
         // ReturnToMe.WebResponse it is returned open, and the caller owns it and must close it.
-        if ((flag || returnToMe == ReturnToMe.JsonObject) && webResponse != null)
+        if ((failed || returnToMe == ReturnToMe.JsonObject) && webResponse != null)
         {
           webResponse.Close();
-          webResponse = (WebResponse) null;
+          webResponse = null;
           GC.Collect();
         }
       }
       if (returnToMe != ReturnToMe.JsonObject)
-        return (object) webResponse;
+        return webResponse;
       return jsonResponse;
     }
 
@@ -232,8 +231,8 @@ namespace VideoControlCenter.Models.NeoApi
       ReturnToMe returnToMe,
       string postData)
     {
-      object jsonResponse = (object) null;
-      bool flag = false;
+      object jsonResponse = null;
+      bool failed = false;
       ServicePointManager.Expect100Continue = false;
       ServicePointManager.SecurityProtocol = securityProtocolType;
       HttpWebRequest httpWebRequest = (HttpWebRequest) WebRequest.Create(uri);
@@ -245,30 +244,30 @@ namespace VideoControlCenter.Models.NeoApi
       // The body is written before the try block, so a failure while sending it is thrown without
       // being logged to the console.
       httpWebRequest.GetRequestStream().Write(bytes, 0, bytes.Length);
-      HttpWebResponse httpWebResponse = (HttpWebResponse) null;
+      HttpWebResponse httpWebResponse = null;
       try
       {
         httpWebResponse = (HttpWebResponse) httpWebRequest.GetResponse();
         if (returnToMe == ReturnToMe.JsonObject)
-          GetJsonResponse((WebResponse) httpWebResponse, ref jsonResponse);
+          GetJsonResponse(httpWebResponse, ref jsonResponse);
       }
       catch (Exception ex)
       {
         Console.WriteLine(ex.Message);
-        flag = true;
+        failed = true;
         throw;
       }
       finally
       {
-        if ((flag || returnToMe == ReturnToMe.JsonObject) && httpWebResponse != null)
+        if ((failed || returnToMe == ReturnToMe.JsonObject) && httpWebResponse != null)
         {
           httpWebResponse.Close();
-          httpWebResponse = (HttpWebResponse) null;
+          httpWebResponse = null;
           GC.Collect();
         }
       }
       if (returnToMe != ReturnToMe.JsonObject)
-        return (object) httpWebResponse;
+        return httpWebResponse;
       return jsonResponse;
     }
 
@@ -281,8 +280,8 @@ namespace VideoControlCenter.Models.NeoApi
       ReturnToMe returnToMe,
       string putData)
     {
-      object jsonResponse = (object) null;
-      bool flag = false;
+      object jsonResponse = null;
+      bool failed = false;
       ServicePointManager.Expect100Continue = false;
       ServicePointManager.SecurityProtocol = securityProtocolType;
       HttpWebRequest httpWebRequest = (HttpWebRequest) WebRequest.Create(uri);
@@ -290,30 +289,30 @@ namespace VideoControlCenter.Models.NeoApi
       SetCommonRequestParameters(useHal, token, timeoutInMs, httpWebRequest);
       byte[] bytes = new UTF8Encoding(false).GetBytes(putData);
       httpWebRequest.GetRequestStream().Write(bytes, 0, bytes.Length);
-      HttpWebResponse httpWebResponse = (HttpWebResponse) null;
+      HttpWebResponse httpWebResponse = null;
       try
       {
         httpWebResponse = (HttpWebResponse) httpWebRequest.GetResponse();
         if (returnToMe == ReturnToMe.JsonObject)
-          GetJsonResponse((WebResponse) httpWebResponse, ref jsonResponse);
+          GetJsonResponse(httpWebResponse, ref jsonResponse);
       }
       catch (Exception ex)
       {
         Console.WriteLine(ex.Message);
-        flag = true;
+        failed = true;
         throw;
       }
       finally
       {
-        if ((flag || returnToMe == ReturnToMe.JsonObject) && httpWebResponse != null)
+        if ((failed || returnToMe == ReturnToMe.JsonObject) && httpWebResponse != null)
         {
           httpWebResponse.Close();
-          httpWebResponse = (HttpWebResponse) null;
+          httpWebResponse = null;
           GC.Collect();
         }
       }
       if (returnToMe != ReturnToMe.JsonObject)
-        return (object) httpWebResponse;
+        return httpWebResponse;
       return jsonResponse;
     }
 
@@ -330,7 +329,7 @@ namespace VideoControlCenter.Models.NeoApi
         request.Accept = "application/json";
       // With a null or empty token, no Authorization header is sent.
       if (!string.IsNullOrEmpty(token))
-        request.Headers.Add(string.Format("Authorization: Bearer {0}", (object) token));
+        request.Headers.Add(string.Format("Authorization: Bearer {0}", token));
       request.KeepAlive = true;
       // Timeout covers GetRequestStream and GetResponse, but not reading the response stream.
       request.Timeout = timeoutInMs;
@@ -342,7 +341,7 @@ namespace VideoControlCenter.Models.NeoApi
       using (Stream responseStream = response.GetResponseStream())
       {
         using (StreamReader streamReader = new StreamReader(responseStream))
-          jsonResponse = (object) JsonConvert.DeserializeObject(streamReader.ReadToEnd());
+          jsonResponse = JsonConvert.DeserializeObject(streamReader.ReadToEnd());
       }
     }
   }
