@@ -334,7 +334,7 @@ namespace VCCMPGPlayerLib.ViewModels
         {
             // The old file is deleted only after the new one is loaded. The position is kept so
             // that MediaOpened can restore it. A failed delete is ignored.
-            string del = Source;
+            string oldSource = Source;
             isUpdated = true;
             currentPosition = MediaElementObject.Position;
 
@@ -348,7 +348,7 @@ namespace VCCMPGPlayerLib.ViewModels
 
             try
             {
-                File.Delete(del);
+                File.Delete(oldSource);
             }
             catch
             {

@@ -1996,7 +1996,7 @@ namespace VideoControlCenter.Models
                 {
                     try
                     {
-                        bool found2 = false;
+                        bool connectionFound = false;
                         var MMSSQLSTRING1 = "SELECT TOP 1 iKeySite, iSortOrder, CompanySystemId, SystemDeviceId FROM tbSites, rtbSitesCameras WHERE tbSites.iKeySite = rtbSitesCameras.lFKeySite AND strSiteName = @strSiteName";
                         var MMSSQLSTRING2 = "SELECT * FROM tbConnections ORDER BY CreatedDate DESC";
                         var MMSSQLSTRING3 = "DELETE FROM tbConnections WHERE iKeyConnection = @IKeyConnection";
@@ -2051,13 +2051,13 @@ namespace VideoControlCenter.Models
                                     }
                                     else if ((string)dr["strConnectionName"] == device.TransmitterDescription)
                                     { 
-                                        found2 = true;
+                                        connectionFound = true;
                                         dr.SetField<string>("strConnectionName", device.TransmitterDescription);
                                         dr.SetField<DateTime>("CreatedDate", DateTime.Now);
                                     }
                                 }
 
-                                if (!found2)
+                                if (!connectionFound)
                                 {
                                     DataRow drNew = CONNECTIONDATA.NewRow();
                                     drNew.SetField<object>("iFKeySite", SITEDATA.Rows[0]["iKeySite"]);
