@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.Text;
 using System.Xml;
 using Newtonsoft.Json;
 using Telvitia.Models;
+using Telvitia.Models.Attributes;
 using Xunit;
 
 namespace Enterprise.Tests
@@ -108,6 +111,21 @@ namespace Enterprise.Tests
             var details = new DeviceDetailList(new List<DeviceDetail> { new DeviceDetail { TransmitterNumber = "T1" } });
             details.ReparentChildren();
             Assert.Null(details[0].TransmitterNumber);
+        }
+
+        [Fact]
+        public void EachPropertyKeepsItsOwnColumnAndWorkflowValidates()
+        {
+            foreach (var type in new[] { typeof(Company), typeof(Dealer) })
+            {
+                var columns = type.GetProperties().Select(p => p.GetCustomAttribute<ColumnAttribute>()?.Name).Where(n => n != null).ToList();
+                Assert.Equal(columns.Count, columns.Distinct().Count());
+            }
+
+            var workflow = new Workflow { WorkflowId = "WF1", Description = new string('x', 36) };
+            var results = new List<ValidationResult>();
+            Assert.False(Validator.TryValidateObject(workflow, new ValidationContext(workflow), results, true));
+            Assert.Equal("Description", results.Single().MemberNames.Single());
         }
 
         [Fact]

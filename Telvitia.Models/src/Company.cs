@@ -39,12 +39,8 @@ namespace Telvitia.Models
 		[Column("RRNOPOLALLOW")]
 		public int NumNonPolicedRemoteResetsAllowed { get; set; }
 
-		/// <summary>
-		/// Maps to the same RRPOLDAYS column as the policed day count, so both properties read and
-		/// write one column.
-		/// </summary>
 		[DataMember]
-		[Column("RRPOLDAYS")]
+		[Column("RRNOPOLDAYS")]
 		public int NumDaysNonPolicedRemoteResetsAllowedIn { get; set; }
 
 		[DataMember]

@@ -103,12 +103,8 @@ namespace Telvitia.Models
         [Column("RRNOPOLALLOW")]
         public int NumNonPolicedRemoteResetsAllowed { get; set; }
 
-        /// <summary>
-        /// This maps to RRPOLDAYS, the same column as the policed day window above, so both
-        /// properties are bound to one column.
-        /// </summary>
         [DataMember]
-        [Column("RRPOLDAYS")]
+        [Column("RRNOPOLDAYS")]
         public int NumDaysNonPolicedRemoteResetsAllowedIn { get; set; }
 
         [DataMember]

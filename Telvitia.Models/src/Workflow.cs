@@ -70,7 +70,7 @@ namespace Telvitia.Models
         [PrimaryKey(3)]
         [StringLength(12)]
         [Required]
-        public int WorkflowId { get; set; }
+        public string WorkflowId { get; set; }
 
         /// <summary>
         /// Gets or sets the workflow no. (WORKFLOWNO)
