@@ -909,8 +909,10 @@ namespace VideoControlCenter.Models
                                 JsonDisplayInterfaceExternalSearchViewer(videoRequest);
                             }
                         }
-                        catch (Exception)
+                        catch (Exception exception)
                         {
+                            _logger.Error(exception, "Exception trying to build the interface viewer config.");
+                            throw;
                         }
                     }
                 }
